@@ -15,7 +15,7 @@ private SpriteRenderer render;
 	
 	// You can also lock the device orientation if you need.  This is reccommended particularly when you are just getting started:
 		Screen.orientation = ScreenOrientation.LandscapeLeft;
-		 render = this.gameObject.GetComponent<SpriteRenderer>().GetComponent<Renderer>() as SpriteRenderer;//gets the sprite renderer
+		 render = this.gameObject.GetComponent<SpriteRenderer>();//gets the sprite renderer
         Vector3 worldPos =Camera.main.WorldToScreenPoint(render.transform.localScale);
 		   
 	float currentLocalScaleX =(transform.localScale.x);// gets old scale of x

@@ -10,8 +10,7 @@ public class Component {
 	public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 public class MonoBehaviour : Component {}
-public class Renderer : Component {}
-public class SpriteRenderer : Renderer {}
+public class SpriteRenderer : Component {}
 
 public class GameObject {
 	public Transform transform = new();
