@@ -19,11 +19,9 @@ private SpriteRenderer render;
         Vector3 worldPos =Camera.main.WorldToScreenPoint(render.transform.localScale);
 		   
 	float currentLocalScaleX =(transform.localScale.x);// gets old scale of x
-	float currentLocalScaleY =transform.localScale.y;//gets old scale of Y
         // The factor 480/800 × width/height is 1 on an 800×480 screen and grows on wider screens,
         // e.g. 1280×720 gives 0.6 × 1.778 ≈ 1.067.
         float newLocalScaleX =(currentLocalScaleX* 480/800) * currentWidth/currentHeight;// formula for new scale of x with new res
-		float newLocalScaleY = (currentLocalScaleY * 800/480) * currentWidth / currentHeight;// formula for new scale of Y with new res
 		// Only X is stretched; Y and Z keep their current scale.
 		transform.localScale=new Vector3(newLocalScaleX,transform.localScale.y,transform.localScale.z);// sets the x scale to new resold
 		
