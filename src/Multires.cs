@@ -21,13 +21,13 @@ private SpriteRenderer render;
 	float currentLocalScaleX =(transform.localScale.x);// gets old scale of x
         // The factor 480/800 × width/height is 1 on an 800×480 screen and grows on wider screens,
         // e.g. 1280×720 gives 0.6 × 1.778 ≈ 1.067.
-        float newLocalScaleX =(currentLocalScaleX* 480/800) * currentWidth/currentHeight;// formula for new scale of x with new res
+        float newLocalScaleX =(currentLocalScaleX* y/x) * currentWidth/currentHeight;// formula for new scale of x with new res
 		// Only X is stretched; Y and Z keep their current scale.
 		transform.localScale=new Vector3(newLocalScaleX,transform.localScale.y,transform.localScale.z);// sets the x scale to new resold
 		
 		// Same factor moves the sprite outward from the parent origin, keeping its place relative
 		// to the stretched layout.
-		float newPositionX =transform.localPosition.x*480/800*currentWidth/currentHeight;//formula for new position
+		float newPositionX =transform.localPosition.x*y/x*currentWidth/currentHeight;//formula for new position
 
 		transform.localPosition=new Vector3(newPositionX,transform.localPosition.y,transform.localPosition.z);// sets the position to new
 		
