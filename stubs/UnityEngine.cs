@@ -7,7 +7,6 @@ namespace UnityEngine;
 public class Component {
 	public GameObject gameObject;
 	public Transform transform => gameObject.transform;
-	public T GetComponent<T>() => gameObject.GetComponent<T>();
 }
 public class MonoBehaviour : Component {}
 public class SpriteRenderer : Component {}
